@@ -2,7 +2,602 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
 {
     internal partial class XamlTypeInfoProvider
     {
-
+        private object get_0_XamlApplication_IsDisposed(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Win32.UI.XamlHost.XamlApplication)instance).IsDisposed;
+        }
+        private object get_1_XamlApplication_WindowsXamlManager(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Win32.UI.XamlHost.XamlApplication)instance).WindowsXamlManager;
+        }
+        private object get_2_XamlApplication_MetadataProviders(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Win32.UI.XamlHost.XamlApplication)instance).MetadataProviders;
+        }
+        private object get_3_XamlControlsResources_UseCompactResources(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance;
+            return that.UseCompactResources;
+        }
+        private void set_3_XamlControlsResources_UseCompactResources(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance).UseCompactResources = (global::System.Boolean) Value;
+        }
+        private object get_4_HotkeySettingsControl_Header(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Controls.HotkeySettingsControl)instance).Header;
+        }
+        private void set_4_HotkeySettingsControl_Header(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Controls.HotkeySettingsControl)instance).Header = (string) Value;
+        }
+        private object get_5_HotkeySettingsControl_HotkeySettings(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Controls.HotkeySettingsControl)instance).HotkeySettings;
+        }
+        private void set_5_HotkeySettingsControl_HotkeySettings(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Controls.HotkeySettingsControl)instance).HotkeySettings = (global::Microsoft.PowerToys.Settings.UI.Lib.HotkeySettings) Value;
+        }
+        private object get_6_BoolToObjectConverter_TrueValue(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Converters.BoolToObjectConverter)instance).TrueValue;
+        }
+        private void set_6_BoolToObjectConverter_TrueValue(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Converters.BoolToObjectConverter)instance).TrueValue = Value;
+        }
+        private object get_7_BoolToObjectConverter_FalseValue(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Converters.BoolToObjectConverter)instance).FalseValue;
+        }
+        private void set_7_BoolToObjectConverter_FalseValue(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Converters.BoolToObjectConverter)instance).FalseValue = Value;
+        }
+        private object get_8_GeneralViewModel_CheckFoUpdatesEventHandler(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).CheckFoUpdatesEventHandler;
+        }
+        private void set_8_GeneralViewModel_CheckFoUpdatesEventHandler(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).CheckFoUpdatesEventHandler = (global::Microsoft.PowerToys.Settings.UI.ViewModels.Commands.ButtonClickCommand) Value;
+        }
+        private object get_9_GeneralViewModel_RestartElevatedButtonEventHandler(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).RestartElevatedButtonEventHandler;
+        }
+        private void set_9_GeneralViewModel_RestartElevatedButtonEventHandler(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).RestartElevatedButtonEventHandler = (global::Microsoft.PowerToys.Settings.UI.ViewModels.Commands.ButtonClickCommand) Value;
+        }
+        private object get_10_GeneralViewModel_Packaged(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).Packaged;
+        }
+        private void set_10_GeneralViewModel_Packaged(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).Packaged = (bool) Value;
+        }
+        private object get_11_GeneralViewModel_Startup(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).Startup;
+        }
+        private void set_11_GeneralViewModel_Startup(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).Startup = (bool) Value;
+        }
+        private object get_12_GeneralViewModel_RunningAsText(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).RunningAsText;
+        }
+        private void set_12_GeneralViewModel_RunningAsText(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).RunningAsText = (string) Value;
+        }
+        private object get_13_GeneralViewModel_IsElevated(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsElevated;
+        }
+        private void set_13_GeneralViewModel_IsElevated(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsElevated = (bool) Value;
+        }
+        private object get_14_GeneralViewModel_IsAdminButtonEnabled(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsAdminButtonEnabled;
+        }
+        private void set_14_GeneralViewModel_IsAdminButtonEnabled(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsAdminButtonEnabled = (bool) Value;
+        }
+        private object get_15_GeneralViewModel_RunElevated(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).RunElevated;
+        }
+        private void set_15_GeneralViewModel_RunElevated(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).RunElevated = (bool) Value;
+        }
+        private object get_16_GeneralViewModel_IsAdmin(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsAdmin;
+        }
+        private object get_17_GeneralViewModel_AutoDownloadUpdates(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).AutoDownloadUpdates;
+        }
+        private void set_17_GeneralViewModel_AutoDownloadUpdates(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).AutoDownloadUpdates = (bool) Value;
+        }
+        private object get_18_GeneralViewModel_IsDarkThemeRadioButtonChecked(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsDarkThemeRadioButtonChecked;
+        }
+        private void set_18_GeneralViewModel_IsDarkThemeRadioButtonChecked(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsDarkThemeRadioButtonChecked = (bool) Value;
+        }
+        private object get_19_GeneralViewModel_IsLightThemeRadioButtonChecked(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsLightThemeRadioButtonChecked;
+        }
+        private void set_19_GeneralViewModel_IsLightThemeRadioButtonChecked(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsLightThemeRadioButtonChecked = (bool) Value;
+        }
+        private object get_20_GeneralViewModel_IsSystemThemeRadioButtonChecked(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsSystemThemeRadioButtonChecked;
+        }
+        private void set_20_GeneralViewModel_IsSystemThemeRadioButtonChecked(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).IsSystemThemeRadioButtonChecked = (bool) Value;
+        }
+        private object get_21_GeneralViewModel_PowerToysVersion(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel)instance).PowerToysVersion;
+        }
+        private object get_22_RadioButtons_Items(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
+            return that.Items;
+        }
+        private object get_23_RadioButtons_SelectedItem(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
+            return that.SelectedItem;
+        }
+        private void set_23_RadioButtons_SelectedItem(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).SelectedItem = (global::System.Object) Value;
+        }
+        private object get_24_RadioButtons_SelectedIndex(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
+            return that.SelectedIndex;
+        }
+        private void set_24_RadioButtons_SelectedIndex(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).SelectedIndex = (global::System.Int32) Value;
+        }
+        private object get_25_RadioButtons_MaxColumns(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
+            return that.MaxColumns;
+        }
+        private void set_25_RadioButtons_MaxColumns(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).MaxColumns = (global::System.Int32) Value;
+        }
+        private object get_26_RadioButtons_ItemsSource(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
+            return that.ItemsSource;
+        }
+        private void set_26_RadioButtons_ItemsSource(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).ItemsSource = (global::System.Object) Value;
+        }
+        private object get_27_RadioButtons_ItemTemplate(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
+            return that.ItemTemplate;
+        }
+        private void set_27_RadioButtons_ItemTemplate(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).ItemTemplate = (global::System.Object) Value;
+        }
+        private object get_28_RadioButtons_HeaderTemplate(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
+            return that.HeaderTemplate;
+        }
+        private void set_28_RadioButtons_HeaderTemplate(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).HeaderTemplate = (global::Windows.UI.Xaml.DataTemplate) Value;
+        }
+        private object get_29_RadioButtons_Header(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
+            return that.Header;
+        }
+        private void set_29_RadioButtons_Header(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).Header = (global::System.Object) Value;
+        }
+        private object get_30_GeneralPage_ViewModel(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Views.GeneralPage)instance).ViewModel;
+        }
+        private void set_30_GeneralPage_ViewModel(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Views.GeneralPage)instance).ViewModel = (global::Microsoft.PowerToys.Settings.UI.ViewModels.GeneralViewModel) Value;
+        }
+        private object get_31_ImageResizerViewModel_IsEnabled(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).IsEnabled;
+        }
+        private void set_31_ImageResizerViewModel_IsEnabled(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).IsEnabled = (bool) Value;
+        }
+        private object get_32_ImageResizerViewModel_Sizes(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).Sizes;
+        }
+        private void set_32_ImageResizerViewModel_Sizes(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).Sizes = (global::System.Collections.ObjectModel.ObservableCollection<global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize>) Value;
+        }
+        private object get_33_ImageSize_Id(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Id;
+        }
+        private void set_33_ImageSize_Id(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Id = (int) Value;
+        }
+        private object get_34_ImageSize_Name(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Name;
+        }
+        private void set_34_ImageSize_Name(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Name = (string) Value;
+        }
+        private object get_35_ImageSize_Fit(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Fit;
+        }
+        private void set_35_ImageSize_Fit(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Fit = (int) Value;
+        }
+        private object get_36_ImageSize_Width(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Width;
+        }
+        private void set_36_ImageSize_Width(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Width = (double) Value;
+        }
+        private object get_37_ImageSize_Height(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Height;
+        }
+        private void set_37_ImageSize_Height(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Height = (double) Value;
+        }
+        private object get_38_ImageSize_Unit(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Unit;
+        }
+        private void set_38_ImageSize_Unit(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Lib.ImageSize)instance).Unit = (int) Value;
+        }
+        private object get_39_ImageResizerViewModel_JPEGQualityLevel(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).JPEGQualityLevel;
+        }
+        private void set_39_ImageResizerViewModel_JPEGQualityLevel(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).JPEGQualityLevel = (int) Value;
+        }
+        private object get_40_ImageResizerViewModel_PngInterlaceOption(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).PngInterlaceOption;
+        }
+        private void set_40_ImageResizerViewModel_PngInterlaceOption(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).PngInterlaceOption = (int) Value;
+        }
+        private object get_41_ImageResizerViewModel_TiffCompressOption(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).TiffCompressOption;
+        }
+        private void set_41_ImageResizerViewModel_TiffCompressOption(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).TiffCompressOption = (int) Value;
+        }
+        private object get_42_ImageResizerViewModel_FileName(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).FileName;
+        }
+        private void set_42_ImageResizerViewModel_FileName(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).FileName = (string) Value;
+        }
+        private object get_43_ImageResizerViewModel_KeepDateModified(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).KeepDateModified;
+        }
+        private void set_43_ImageResizerViewModel_KeepDateModified(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).KeepDateModified = (bool) Value;
+        }
+        private object get_44_ImageResizerViewModel_Encoder(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).Encoder;
+        }
+        private void set_44_ImageResizerViewModel_Encoder(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).Encoder = (int) Value;
+        }
+        private object get_45_ImageResizerViewModel_SaveSizesEventHandler(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).SaveSizesEventHandler;
+        }
+        private object get_46_ImageResizerViewModel_DeleteImageSizeEventHandler(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).DeleteImageSizeEventHandler;
+        }
+        private object get_47_ImageResizerViewModel_AddImageSizeEventHandler(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel)instance).AddImageSizeEventHandler;
+        }
+        private object get_48_NumberBox_Value(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.Value;
+        }
+        private void set_48_NumberBox_Value(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Value = (global::System.Double) Value;
+        }
+        private object get_49_NumberBox_Header(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.Header;
+        }
+        private void set_49_NumberBox_Header(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Header = (global::System.Object) Value;
+        }
+        private object get_50_NumberBox_Minimum(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.Minimum;
+        }
+        private void set_50_NumberBox_Minimum(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Minimum = (global::System.Double) Value;
+        }
+        private object get_51_NumberBox_Maximum(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.Maximum;
+        }
+        private void set_51_NumberBox_Maximum(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Maximum = (global::System.Double) Value;
+        }
+        private object get_52_NumberBox_SpinButtonPlacementMode(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.SpinButtonPlacementMode;
+        }
+        private void set_52_NumberBox_SpinButtonPlacementMode(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SpinButtonPlacementMode = (global::Microsoft.UI.Xaml.Controls.NumberBoxSpinButtonPlacementMode) Value;
+        }
+        private object get_53_NumberBox_ValidationMode(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.ValidationMode;
+        }
+        private void set_53_NumberBox_ValidationMode(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).ValidationMode = (global::Microsoft.UI.Xaml.Controls.NumberBoxValidationMode) Value;
+        }
+        private object get_54_NumberBox_TextReadingOrder(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.TextReadingOrder;
+        }
+        private void set_54_NumberBox_TextReadingOrder(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).TextReadingOrder = (global::Windows.UI.Xaml.TextReadingOrder) Value;
+        }
+        private object get_55_NumberBox_Text(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.Text;
+        }
+        private void set_55_NumberBox_Text(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Text = (global::System.String) Value;
+        }
+        private object get_56_NumberBox_SmallChange(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.SmallChange;
+        }
+        private void set_56_NumberBox_SmallChange(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SmallChange = (global::System.Double) Value;
+        }
+        private object get_57_NumberBox_SelectionHighlightColor(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.SelectionHighlightColor;
+        }
+        private void set_57_NumberBox_SelectionHighlightColor(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SelectionHighlightColor = (global::Windows.UI.Xaml.Media.SolidColorBrush) Value;
+        }
+        private object get_58_NumberBox_SelectionFlyout(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.SelectionFlyout;
+        }
+        private void set_58_NumberBox_SelectionFlyout(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SelectionFlyout = (global::Windows.UI.Xaml.Controls.Primitives.FlyoutBase) Value;
+        }
+        private object get_59_NumberBox_PreventKeyboardDisplayOnProgrammaticFocus(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.PreventKeyboardDisplayOnProgrammaticFocus;
+        }
+        private void set_59_NumberBox_PreventKeyboardDisplayOnProgrammaticFocus(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).PreventKeyboardDisplayOnProgrammaticFocus = (global::System.Boolean) Value;
+        }
+        private object get_60_NumberBox_PlaceholderText(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.PlaceholderText;
+        }
+        private void set_60_NumberBox_PlaceholderText(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).PlaceholderText = (global::System.String) Value;
+        }
+        private object get_61_NumberBox_NumberFormatter(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.NumberFormatter;
+        }
+        private void set_61_NumberBox_NumberFormatter(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).NumberFormatter = (global::Windows.Globalization.NumberFormatting.INumberFormatter2) Value;
+        }
+        private object get_62_NumberBox_LargeChange(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.LargeChange;
+        }
+        private void set_62_NumberBox_LargeChange(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).LargeChange = (global::System.Double) Value;
+        }
+        private object get_63_NumberBox_IsWrapEnabled(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.IsWrapEnabled;
+        }
+        private void set_63_NumberBox_IsWrapEnabled(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).IsWrapEnabled = (global::System.Boolean) Value;
+        }
+        private object get_64_NumberBox_HeaderTemplate(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.HeaderTemplate;
+        }
+        private void set_64_NumberBox_HeaderTemplate(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).HeaderTemplate = (global::Windows.UI.Xaml.DataTemplate) Value;
+        }
+        private object get_65_NumberBox_Description(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.Description;
+        }
+        private void set_65_NumberBox_Description(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Description = (global::System.Object) Value;
+        }
+        private object get_66_NumberBox_AcceptsExpression(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
+            return that.AcceptsExpression;
+        }
+        private void set_66_NumberBox_AcceptsExpression(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).AcceptsExpression = (global::System.Boolean) Value;
+        }
+        private object get_67_ImageResizerPage_ViewModel(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Views.ImageResizerPage)instance).ViewModel;
+        }
+        private void set_67_ImageResizerPage_ViewModel(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Views.ImageResizerPage)instance).ViewModel = (global::Microsoft.PowerToys.Settings.UI.ViewModels.ImageResizerViewModel) Value;
+        }
+        private object get_68_KeyboardManagerViewModel_Enabled(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.KeyboardManagerViewModel)instance).Enabled;
+        }
+        private void set_68_KeyboardManagerViewModel_Enabled(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.ViewModels.KeyboardManagerViewModel)instance).Enabled = (bool) Value;
+        }
+        private object get_69_KeyboardManagerViewModel_RemapKeys(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.KeyboardManagerViewModel)instance).RemapKeys;
+        }
+        private object get_70_KeysDataModel_OriginalKeys(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Lib.KeysDataModel)instance).OriginalKeys;
+        }
+        private void set_70_KeysDataModel_OriginalKeys(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Lib.KeysDataModel)instance).OriginalKeys = (string) Value;
+        }
+        private object get_71_KeysDataModel_NewRemapKeys(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Lib.KeysDataModel)instance).NewRemapKeys;
+        }
+        private void set_71_KeysDataModel_NewRemapKeys(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Lib.KeysDataModel)instance).NewRemapKeys = (string) Value;
+        }
+        private object get_72_KeyboardManagerViewModel_RemapShortcuts(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.KeyboardManagerViewModel)instance).RemapShortcuts;
+        }
+        private object get_73_KeyboardManagerViewModel_RemapKeyboardCommand(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.KeyboardManagerViewModel)instance).RemapKeyboardCommand;
+        }
+        private object get_74_KeyboardManagerViewModel_EditShortcutCommand(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.ViewModels.KeyboardManagerViewModel)instance).EditShortcutCommand;
+        }
+        private object get_75_ListViewExtensions_AlternateColor(object instance)
+        {
+            return global::Microsoft.Toolkit.Uwp.UI.Extensions.ListViewExtensions.GetAlternateColor((global::Windows.UI.Xaml.Controls.ListViewBase)instance);
+        }
+        private void set_75_ListViewExtensions_AlternateColor(object instance, object Value)
+        {
+            global::Microsoft.Toolkit.Uwp.UI.Extensions.ListViewExtensions.SetAlternateColor((global::Windows.UI.Xaml.Controls.ListViewBase)instance, (global::Windows.UI.Xaml.Media.Brush) Value);
+        }
+        private object get_76_ListViewExtensions_AlternateItemTemplate(object instance)
+        {
+            return global::Microsoft.Toolkit.Uwp.UI.Extensions.ListViewExtensions.GetAlternateItemTemplate((global::Windows.UI.Xaml.Controls.ListViewBase)instance);
+        }
+        private void set_76_ListViewExtensions_AlternateItemTemplate(object instance, object Value)
+        {
+            global::Microsoft.Toolkit.Uwp.UI.Extensions.ListViewExtensions.SetAlternateItemTemplate((global::Windows.UI.Xaml.Controls.ListViewBase)instance, (global::Windows.UI.Xaml.DataTemplate) Value);
+        }
+        private object get_77_ListViewExtensions_StretchItemContainerDirection(object instance)
+        {
+            return global::Microsoft.Toolkit.Uwp.UI.Extensions.ListViewExtensions.GetStretchItemContainerDirection((global::Windows.UI.Xaml.Controls.ListViewBase)instance);
+        }
         private void set_77_ListViewExtensions_StretchItemContainerDirection(object instance, object Value)
         {
             global::Microsoft.Toolkit.Uwp.UI.Extensions.ListViewExtensions.SetStretchItemContainerDirection((global::Windows.UI.Xaml.Controls.ListViewBase)instance, (global::Microsoft.Toolkit.Uwp.UI.Extensions.StretchDirection) Value);
@@ -625,6 +1220,367 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         private void set_152_NavigationView_AlwaysShowHeader(object instance, object Value)
         {
             ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).AlwaysShowHeader = (global::System.Boolean) Value;
+        }
+        private object get_153_NavigationView_ShoulderNavigationEnabled(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.ShoulderNavigationEnabled;
+        }
+        private void set_153_NavigationView_ShoulderNavigationEnabled(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ShoulderNavigationEnabled = (global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled) Value;
+        }
+        private object get_154_NavigationView_SelectionFollowsFocus(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.SelectionFollowsFocus;
+        }
+        private void set_154_NavigationView_SelectionFollowsFocus(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectionFollowsFocus = (global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus) Value;
+        }
+        private object get_155_NavigationView_PaneToggleButtonStyle(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.PaneToggleButtonStyle;
+        }
+        private void set_155_NavigationView_PaneToggleButtonStyle(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneToggleButtonStyle = (global::Windows.UI.Xaml.Style) Value;
+        }
+        private object get_156_NavigationView_PaneTitle(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.PaneTitle;
+        }
+        private void set_156_NavigationView_PaneTitle(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneTitle = (global::System.String) Value;
+        }
+        private object get_157_NavigationView_PaneHeader(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.PaneHeader;
+        }
+        private void set_157_NavigationView_PaneHeader(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneHeader = (global::Windows.UI.Xaml.UIElement) Value;
+        }
+        private object get_158_NavigationView_PaneFooter(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.PaneFooter;
+        }
+        private void set_158_NavigationView_PaneFooter(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneFooter = (global::Windows.UI.Xaml.UIElement) Value;
+        }
+        private object get_159_NavigationView_PaneCustomContent(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.PaneCustomContent;
+        }
+        private void set_159_NavigationView_PaneCustomContent(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneCustomContent = (global::Windows.UI.Xaml.UIElement) Value;
+        }
+        private object get_160_NavigationView_OverflowLabelMode(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.OverflowLabelMode;
+        }
+        private void set_160_NavigationView_OverflowLabelMode(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).OverflowLabelMode = (global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode) Value;
+        }
+        private object get_161_NavigationView_OpenPaneLength(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.OpenPaneLength;
+        }
+        private void set_161_NavigationView_OpenPaneLength(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).OpenPaneLength = (global::System.Double) Value;
+        }
+        private object get_162_NavigationView_MenuItemsSource(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.MenuItemsSource;
+        }
+        private void set_162_NavigationView_MenuItemsSource(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource = (global::System.Object) Value;
+        }
+        private object get_163_NavigationView_MenuItemTemplateSelector(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.MenuItemTemplateSelector;
+        }
+        private void set_163_NavigationView_MenuItemTemplateSelector(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemTemplateSelector = (global::Windows.UI.Xaml.Controls.DataTemplateSelector) Value;
+        }
+        private object get_164_NavigationView_MenuItemTemplate(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.MenuItemTemplate;
+        }
+        private void set_164_NavigationView_MenuItemTemplate(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemTemplate = (global::Windows.UI.Xaml.DataTemplate) Value;
+        }
+        private object get_165_NavigationView_DisplayMode(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.DisplayMode;
+        }
+        private object get_166_NavigationView_SettingsItem(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.SettingsItem;
+        }
+        private object get_167_NavigationView_TemplateSettings(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
+            return that.TemplateSettings;
+        }
+        private object get_168_NavigationViewItem_Icon(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
+            return that.Icon;
+        }
+        private void set_168_NavigationViewItem_Icon(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).Icon = (global::Windows.UI.Xaml.Controls.IconElement) Value;
+        }
+        private object get_169_NavigationViewItem_SelectsOnInvoked(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
+            return that.SelectsOnInvoked;
+        }
+        private void set_169_NavigationViewItem_SelectsOnInvoked(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).SelectsOnInvoked = (global::System.Boolean) Value;
+        }
+        private object get_170_NavigationViewItem_CompactPaneLength(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
+            return that.CompactPaneLength;
+        }
+        private object get_171_NavHelper_NavigateTo(object instance)
+        {
+            return global::Microsoft.PowerToys.Settings.UI.Helpers.NavHelper.GetNavigateTo((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance);
+        }
+        private void set_171_NavHelper_NavigateTo(object instance, object Value)
+        {
+            global::Microsoft.PowerToys.Settings.UI.Helpers.NavHelper.SetNavigateTo((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance, (global::System.Type) Value);
+        }
+        private object get_172_NavigationViewHeaderBehavior_DefaultHeader(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior)instance).DefaultHeader;
+        }
+        private void set_172_NavigationViewHeaderBehavior_DefaultHeader(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior)instance).DefaultHeader = Value;
+        }
+        private object get_173_NavigationViewHeaderBehavior_DefaultHeaderTemplate(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior)instance).DefaultHeaderTemplate;
+        }
+        private void set_173_NavigationViewHeaderBehavior_DefaultHeaderTemplate(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior)instance).DefaultHeaderTemplate = (global::Windows.UI.Xaml.DataTemplate) Value;
+        }
+        private object get_174_Behavior_AssociatedObject(object instance)
+        {
+            return ((global::Microsoft.Xaml.Interactivity.Behavior<global::Microsoft.UI.Xaml.Controls.NavigationView>)instance).AssociatedObject;
+        }
+        private object get_175_NavigationViewHeaderBehavior_HeaderMode(object instance)
+        {
+            return global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior.GetHeaderMode((global::Windows.UI.Xaml.Controls.Page)instance);
+        }
+        private void set_175_NavigationViewHeaderBehavior_HeaderMode(object instance, object Value)
+        {
+            global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior.SetHeaderMode((global::Windows.UI.Xaml.Controls.Page)instance, (global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderMode) Value);
+        }
+        private object get_176_NavigationViewHeaderBehavior_HeaderContext(object instance)
+        {
+            return global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior.GetHeaderContext((global::Windows.UI.Xaml.Controls.Page)instance);
+        }
+        private void set_176_NavigationViewHeaderBehavior_HeaderContext(object instance, object Value)
+        {
+            global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior.SetHeaderContext((global::Windows.UI.Xaml.Controls.Page)instance, Value);
+        }
+        private object get_177_NavigationViewHeaderBehavior_HeaderTemplate(object instance)
+        {
+            return global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior.GetHeaderTemplate((global::Windows.UI.Xaml.Controls.Page)instance);
+        }
+        private void set_177_NavigationViewHeaderBehavior_HeaderTemplate(object instance, object Value)
+        {
+            global::Microsoft.PowerToys.Settings.UI.Behaviors.NavigationViewHeaderBehavior.SetHeaderTemplate((global::Windows.UI.Xaml.Controls.Page)instance, (global::Windows.UI.Xaml.DataTemplate) Value);
+        }
+        private object get_178_ShellPage_ViewModel(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Views.ShellPage)instance).ViewModel;
+        }
+        private object get_179_ShortcutGuidePage_ViewModel(object instance)
+        {
+            return ((global::Microsoft.PowerToys.Settings.UI.Views.ShortcutGuidePage)instance).ViewModel;
+        }
+        private void set_179_ShortcutGuidePage_ViewModel(object instance, object Value)
+        {
+            ((global::Microsoft.PowerToys.Settings.UI.Views.ShortcutGuidePage)instance).ViewModel = (global::Microsoft.PowerToys.Settings.UI.ViewModels.ShortcutGuideViewModel) Value;
+        }
+        private object get_180_NullableBool_Value(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Extensions.NullableBool)instance).Value;
+        }
+        private void set_180_NullableBool_Value(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Extensions.NullableBool)instance).Value = (bool) Value;
+        }
+        private object get_181_NullableBool_IsNull(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Extensions.NullableBool)instance).IsNull;
+        }
+        private void set_181_NullableBool_IsNull(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Extensions.NullableBool)instance).IsNull = (bool) Value;
+        }
+        private object get_182_OnDevice_Default(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Default;
+        }
+        private void set_182_OnDevice_Default(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Default = Value;
+        }
+        private object get_183_OnDevice_Desktop(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Desktop;
+        }
+        private void set_183_OnDevice_Desktop(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Desktop = Value;
+        }
+        private object get_184_OnDevice_Holographic(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Holographic;
+        }
+        private void set_184_OnDevice_Holographic(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Holographic = Value;
+        }
+        private object get_185_OnDevice_IoT(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).IoT;
+        }
+        private void set_185_OnDevice_IoT(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).IoT = Value;
+        }
+        private object get_186_OnDevice_Team(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Team;
+        }
+        private void set_186_OnDevice_Team(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Team = Value;
+        }
+        private object get_187_OnDevice_Xbox(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Xbox;
+        }
+        private void set_187_OnDevice_Xbox(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Extensions.Markup.OnDevice)instance).Xbox = Value;
+        }
+        private object get_188_DoubleToObjectConverter_TrueValue(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).TrueValue;
+        }
+        private void set_188_DoubleToObjectConverter_TrueValue(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).TrueValue = Value;
+        }
+        private object get_189_DoubleToObjectConverter_FalseValue(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).FalseValue;
+        }
+        private void set_189_DoubleToObjectConverter_FalseValue(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).FalseValue = Value;
+        }
+        private object get_190_DoubleToObjectConverter_NullValue(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).NullValue;
+        }
+        private void set_190_DoubleToObjectConverter_NullValue(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).NullValue = Value;
+        }
+        private object get_191_DoubleToObjectConverter_GreaterThan(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).GreaterThan;
+        }
+        private void set_191_DoubleToObjectConverter_GreaterThan(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).GreaterThan = (double) Value;
+        }
+        private object get_192_DoubleToObjectConverter_LessThan(object instance)
+        {
+            return ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).LessThan;
+        }
+        private void set_192_DoubleToObjectConverter_LessThan(object instance, object Value)
+        {
+            ((global::Microsoft.Toolkit.Uwp.UI.Converters.DoubleToObjectConverter)instance).LessThan = (double) Value;
+        }
+        private object get_193_TreeViewNode_IsExpanded(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
+            return that.IsExpanded;
+        }
+        private void set_193_TreeViewNode_IsExpanded(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).IsExpanded = (global::System.Boolean) Value;
+        }
+        private object get_194_TreeViewNode_HasUnrealizedChildren(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
+            return that.HasUnrealizedChildren;
+        }
+        private void set_194_TreeViewNode_HasUnrealizedChildren(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasUnrealizedChildren = (global::System.Boolean) Value;
+        }
+        private object get_195_TreeViewNode_Content(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
+            return that.Content;
+        }
+        private void set_195_TreeViewNode_Content(object instance, object Value)
+        {
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Content = (global::System.Object) Value;
+        }
+        private object get_196_TreeViewNode_Children(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
+            return that.Children;
+        }
+        private object get_197_TreeViewNode_Depth(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
+            return that.Depth;
+        }
+        private object get_198_TreeViewNode_HasChildren(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
+            return that.HasChildren;
+        }
+        private object get_199_TreeViewNode_Parent(object instance)
+        {
+            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
+            return that.Parent;
         }
     }
 }

@@ -1,0 +1,6 @@
+namespace Microsoft.PowerToys.Settings.UI.Behaviors
+{
+    public enum NavigationViewHeaderMode
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Microsoft.PowerToys.Settings.UI.Lib
+{
+    public class HotkeySettings
+    {
+    }
+}
