@@ -23,7 +23,7 @@ namespace Windows.UI.Xaml
             DefaultValue = defaultValue;
         }
 
-        public object DefaultValue { get; }
+        internal object DefaultValue { get; }
     }
 
     public sealed class DependencyProperty
@@ -52,7 +52,7 @@ namespace Windows.UI.Xaml
 
         public object GetValue(DependencyProperty dp)
         {
-            return _values.TryGetValue(dp, out var value) ? value : dp.Metadata?.DefaultValue;
+            return _values.TryGetValue(dp, out var value) ? value : dp.Metadata.DefaultValue;
         }
 
         public void SetValue(DependencyProperty dp, object value)
