@@ -42,7 +42,7 @@ namespace Windows.UI.Xaml
 
         public static DependencyProperty RegisterAttached(string name, global::System.Type propertyType, global::System.Type ownerType, PropertyMetadata defaultMetadata)
         {
-            return new DependencyProperty(defaultMetadata);
+            return Register(name, propertyType, ownerType, defaultMetadata);
         }
     }
 
