@@ -32,8 +32,16 @@ namespace Example
             int exitCode = 0;
             foreach (string arg in args.Skip(1))
             {
-                if (!Run(provider, instance, arg))
+                try
                 {
+                    if (!Run(provider, instance, arg))
+                    {
+                        exitCode = 1;
+                    }
+                }
+                catch (Exception e) when (e is FormatException || e is OverflowException)
+                {
+                    Console.WriteLine($"{arg}: {e.Message}");
                     exitCode = 1;
                 }
             }

@@ -26,7 +26,7 @@ namespace Microsoft.Xaml.Interactivity
 
         public static void SetBehaviors(DependencyObject obj, BehaviorCollection value)
         {
-            value.Attach(obj);
+            value?.Attach(obj);
             obj.SetValue(BehaviorsProperty, value);
         }
     }

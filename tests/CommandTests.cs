@@ -32,6 +32,7 @@ namespace Settings.UI.Tests
 
             Assert.Empty((System.Collections.IList)sizes.GetValue(viewModel));
             Click(type, viewModel, "AddImageSizeEventHandler");
+            Click(type, viewModel, "DeleteImageSizeEventHandler");
             Click(type, viewModel, "AddImageSizeEventHandler");
             Click(type, viewModel, "DeleteImageSizeEventHandler", "0");
             Click(type, viewModel, "DeleteImageSizeEventHandler", 7);

@@ -75,6 +75,10 @@ namespace Settings.UI.Tests
             Assert.Same(behaviors.GetValue(navigationView), behaviors.GetValue(navigationView));
             Assert.Same(navigationView, Member("Microsoft.Xaml.Interactivity.Behavior", "AssociatedObject").GetValue(behavior));
             Assert.Same(navigationView, Member("Microsoft.Xaml.Interactivity.Behavior`1<Microsoft.UI.Xaml.Controls.NavigationView>", "AssociatedObject").GetValue(behavior));
+
+            behaviors.SetValue(navigationView, null);
+
+            Assert.Empty((BehaviorCollection)behaviors.GetValue(navigationView));
         }
     }
 }

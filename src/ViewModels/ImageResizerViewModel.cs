@@ -17,7 +17,7 @@ namespace Microsoft.PowerToys.Settings.UI.ViewModels
             DeleteImageSizeEventHandler = new ButtonClickCommand(parameter =>
             {
                 int id = Convert.ToInt32(parameter);
-                Sizes.Remove(Sizes.FirstOrDefault(size => size.Id == id));
+                Sizes.Remove(Sizes.FirstOrDefault(size => parameter != null && size.Id == id));
             });
             AddImageSizeEventHandler = new ButtonClickCommand(parameter => Sizes.Add(new ImageSize { Id = Sizes.Count == 0 ? 0 : Sizes.Max(size => size.Id) + 1 }));
         }
