@@ -28,7 +28,17 @@ namespace Example
                 return 1;
             }
 
-            object instance = type.ActivateInstance();
+            object instance;
+            try
+            {
+                instance = type.ActivateInstance();
+            }
+            catch (MissingMethodException e)
+            {
+                Console.WriteLine(e.Message);
+                return 1;
+            }
+
             int exitCode = 0;
             foreach (string arg in args.Skip(1))
             {
