@@ -16,8 +16,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_3_XamlControlsResources_UseCompactResources(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance;
-            return that.UseCompactResources;
+            return ((global::Microsoft.UI.Xaml.Controls.XamlControlsResources)instance).UseCompactResources;
         }
         private void set_3_XamlControlsResources_UseCompactResources(object instance, object Value)
         {
@@ -161,22 +160,19 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_22_RadioButtons_Items(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
-            return that.Items;
+            return ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).Items;
         }
         private object get_23_RadioButtons_SelectedItem(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
-            return that.SelectedItem;
+            return ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).SelectedItem;
         }
         private void set_23_RadioButtons_SelectedItem(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).SelectedItem = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).SelectedItem = Value;
         }
         private object get_24_RadioButtons_SelectedIndex(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
-            return that.SelectedIndex;
+            return ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).SelectedIndex;
         }
         private void set_24_RadioButtons_SelectedIndex(object instance, object Value)
         {
@@ -184,8 +180,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_25_RadioButtons_MaxColumns(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
-            return that.MaxColumns;
+            return ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).MaxColumns;
         }
         private void set_25_RadioButtons_MaxColumns(object instance, object Value)
         {
@@ -193,26 +188,23 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_26_RadioButtons_ItemsSource(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
-            return that.ItemsSource;
+            return ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).ItemsSource;
         }
         private void set_26_RadioButtons_ItemsSource(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).ItemsSource = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).ItemsSource = Value;
         }
         private object get_27_RadioButtons_ItemTemplate(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
-            return that.ItemTemplate;
+            return ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).ItemTemplate;
         }
         private void set_27_RadioButtons_ItemTemplate(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).ItemTemplate = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).ItemTemplate = Value;
         }
         private object get_28_RadioButtons_HeaderTemplate(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
-            return that.HeaderTemplate;
+            return ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).HeaderTemplate;
         }
         private void set_28_RadioButtons_HeaderTemplate(object instance, object Value)
         {
@@ -220,12 +212,11 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_29_RadioButtons_Header(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.RadioButtons)instance;
-            return that.Header;
+            return ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).Header;
         }
         private void set_29_RadioButtons_Header(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).Header = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.RadioButtons)instance).Header = Value;
         }
         private object get_30_GeneralPage_ViewModel(object instance)
         {
@@ -361,8 +352,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_48_NumberBox_Value(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.Value;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Value;
         }
         private void set_48_NumberBox_Value(object instance, object Value)
         {
@@ -370,17 +360,15 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_49_NumberBox_Header(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.Header;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Header;
         }
         private void set_49_NumberBox_Header(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Header = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Header = Value;
         }
         private object get_50_NumberBox_Minimum(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.Minimum;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Minimum;
         }
         private void set_50_NumberBox_Minimum(object instance, object Value)
         {
@@ -388,8 +376,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_51_NumberBox_Maximum(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.Maximum;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Maximum;
         }
         private void set_51_NumberBox_Maximum(object instance, object Value)
         {
@@ -397,8 +384,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_52_NumberBox_SpinButtonPlacementMode(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.SpinButtonPlacementMode;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SpinButtonPlacementMode;
         }
         private void set_52_NumberBox_SpinButtonPlacementMode(object instance, object Value)
         {
@@ -406,8 +392,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_53_NumberBox_ValidationMode(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.ValidationMode;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).ValidationMode;
         }
         private void set_53_NumberBox_ValidationMode(object instance, object Value)
         {
@@ -415,8 +400,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_54_NumberBox_TextReadingOrder(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.TextReadingOrder;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).TextReadingOrder;
         }
         private void set_54_NumberBox_TextReadingOrder(object instance, object Value)
         {
@@ -424,8 +408,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_55_NumberBox_Text(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.Text;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Text;
         }
         private void set_55_NumberBox_Text(object instance, object Value)
         {
@@ -433,8 +416,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_56_NumberBox_SmallChange(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.SmallChange;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SmallChange;
         }
         private void set_56_NumberBox_SmallChange(object instance, object Value)
         {
@@ -442,8 +424,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_57_NumberBox_SelectionHighlightColor(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.SelectionHighlightColor;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SelectionHighlightColor;
         }
         private void set_57_NumberBox_SelectionHighlightColor(object instance, object Value)
         {
@@ -451,8 +432,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_58_NumberBox_SelectionFlyout(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.SelectionFlyout;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).SelectionFlyout;
         }
         private void set_58_NumberBox_SelectionFlyout(object instance, object Value)
         {
@@ -460,8 +440,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_59_NumberBox_PreventKeyboardDisplayOnProgrammaticFocus(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.PreventKeyboardDisplayOnProgrammaticFocus;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).PreventKeyboardDisplayOnProgrammaticFocus;
         }
         private void set_59_NumberBox_PreventKeyboardDisplayOnProgrammaticFocus(object instance, object Value)
         {
@@ -469,8 +448,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_60_NumberBox_PlaceholderText(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.PlaceholderText;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).PlaceholderText;
         }
         private void set_60_NumberBox_PlaceholderText(object instance, object Value)
         {
@@ -478,8 +456,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_61_NumberBox_NumberFormatter(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.NumberFormatter;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).NumberFormatter;
         }
         private void set_61_NumberBox_NumberFormatter(object instance, object Value)
         {
@@ -487,8 +464,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_62_NumberBox_LargeChange(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.LargeChange;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).LargeChange;
         }
         private void set_62_NumberBox_LargeChange(object instance, object Value)
         {
@@ -496,8 +472,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_63_NumberBox_IsWrapEnabled(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.IsWrapEnabled;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).IsWrapEnabled;
         }
         private void set_63_NumberBox_IsWrapEnabled(object instance, object Value)
         {
@@ -505,8 +480,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_64_NumberBox_HeaderTemplate(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.HeaderTemplate;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).HeaderTemplate;
         }
         private void set_64_NumberBox_HeaderTemplate(object instance, object Value)
         {
@@ -514,17 +488,15 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_65_NumberBox_Description(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.Description;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Description;
         }
         private void set_65_NumberBox_Description(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Description = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).Description = Value;
         }
         private object get_66_NumberBox_AcceptsExpression(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NumberBox)instance;
-            return that.AcceptsExpression;
+            return ((global::Microsoft.UI.Xaml.Controls.NumberBox)instance).AcceptsExpression;
         }
         private void set_66_NumberBox_AcceptsExpression(object instance, object Value)
         {
@@ -780,8 +752,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_101_ColorPicker_IsMoreButtonVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsMoreButtonVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsMoreButtonVisible;
         }
         private void set_101_ColorPicker_IsMoreButtonVisible(object instance, object Value)
         {
@@ -789,8 +760,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_102_ColorPicker_IsColorSliderVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsColorSliderVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsColorSliderVisible;
         }
         private void set_102_ColorPicker_IsColorSliderVisible(object instance, object Value)
         {
@@ -798,8 +768,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_103_ColorPicker_IsColorChannelTextInputVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsColorChannelTextInputVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsColorChannelTextInputVisible;
         }
         private void set_103_ColorPicker_IsColorChannelTextInputVisible(object instance, object Value)
         {
@@ -807,8 +776,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_104_ColorPicker_IsHexInputVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsHexInputVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsHexInputVisible;
         }
         private void set_104_ColorPicker_IsHexInputVisible(object instance, object Value)
         {
@@ -816,8 +784,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_105_ColorPicker_IsAlphaEnabled(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsAlphaEnabled;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsAlphaEnabled;
         }
         private void set_105_ColorPicker_IsAlphaEnabled(object instance, object Value)
         {
@@ -825,8 +792,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_106_ColorPicker_IsAlphaSliderVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsAlphaSliderVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsAlphaSliderVisible;
         }
         private void set_106_ColorPicker_IsAlphaSliderVisible(object instance, object Value)
         {
@@ -834,8 +800,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_107_ColorPicker_IsAlphaTextInputVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsAlphaTextInputVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsAlphaTextInputVisible;
         }
         private void set_107_ColorPicker_IsAlphaTextInputVisible(object instance, object Value)
         {
@@ -843,8 +808,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_108_ColorPicker_Color(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.Color;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).Color;
         }
         private void set_108_ColorPicker_Color(object instance, object Value)
         {
@@ -852,8 +816,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_109_ColorPicker_PreviousColor(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.PreviousColor;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).PreviousColor;
         }
         private void set_109_ColorPicker_PreviousColor(object instance, object Value)
         {
@@ -861,8 +824,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_110_ColorPicker_MinValue(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.MinValue;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).MinValue;
         }
         private void set_110_ColorPicker_MinValue(object instance, object Value)
         {
@@ -870,8 +832,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_111_ColorPicker_MinSaturation(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.MinSaturation;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).MinSaturation;
         }
         private void set_111_ColorPicker_MinSaturation(object instance, object Value)
         {
@@ -879,8 +840,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_112_ColorPicker_MinHue(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.MinHue;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).MinHue;
         }
         private void set_112_ColorPicker_MinHue(object instance, object Value)
         {
@@ -888,8 +848,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_113_ColorPicker_MaxValue(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.MaxValue;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).MaxValue;
         }
         private void set_113_ColorPicker_MaxValue(object instance, object Value)
         {
@@ -897,8 +856,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_114_ColorPicker_MaxSaturation(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.MaxSaturation;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).MaxSaturation;
         }
         private void set_114_ColorPicker_MaxSaturation(object instance, object Value)
         {
@@ -906,8 +864,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_115_ColorPicker_MaxHue(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.MaxHue;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).MaxHue;
         }
         private void set_115_ColorPicker_MaxHue(object instance, object Value)
         {
@@ -915,8 +872,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_116_ColorPicker_IsColorSpectrumVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsColorSpectrumVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsColorSpectrumVisible;
         }
         private void set_116_ColorPicker_IsColorSpectrumVisible(object instance, object Value)
         {
@@ -924,8 +880,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_117_ColorPicker_IsColorPreviewVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.IsColorPreviewVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).IsColorPreviewVisible;
         }
         private void set_117_ColorPicker_IsColorPreviewVisible(object instance, object Value)
         {
@@ -933,8 +888,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_118_ColorPicker_ColorSpectrumShape(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.ColorSpectrumShape;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).ColorSpectrumShape;
         }
         private void set_118_ColorPicker_ColorSpectrumShape(object instance, object Value)
         {
@@ -942,8 +896,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_119_ColorPicker_ColorSpectrumComponents(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.ColorPicker)instance;
-            return that.ColorSpectrumComponents;
+            return ((global::Microsoft.UI.Xaml.Controls.ColorPicker)instance).ColorSpectrumComponents;
         }
         private void set_119_ColorPicker_ColorSpectrumComponents(object instance, object Value)
         {
@@ -1047,8 +1000,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_133_NavigationView_IsBackButtonVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.IsBackButtonVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsBackButtonVisible;
         }
         private void set_133_NavigationView_IsBackButtonVisible(object instance, object Value)
         {
@@ -1056,8 +1008,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_134_NavigationView_IsBackEnabled(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.IsBackEnabled;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsBackEnabled;
         }
         private void set_134_NavigationView_IsBackEnabled(object instance, object Value)
         {
@@ -1065,17 +1016,15 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_135_NavigationView_SelectedItem(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.SelectedItem;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectedItem;
         }
         private void set_135_NavigationView_SelectedItem(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectedItem = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectedItem = Value;
         }
         private object get_136_NavigationView_IsSettingsVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.IsSettingsVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsSettingsVisible;
         }
         private void set_136_NavigationView_IsSettingsVisible(object instance, object Value)
         {
@@ -1083,8 +1032,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_137_NavigationView_IsPaneToggleButtonVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.IsPaneToggleButtonVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneToggleButtonVisible;
         }
         private void set_137_NavigationView_IsPaneToggleButtonVisible(object instance, object Value)
         {
@@ -1092,8 +1040,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_138_NavigationView_PaneDisplayMode(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.PaneDisplayMode;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneDisplayMode;
         }
         private void set_138_NavigationView_PaneDisplayMode(object instance, object Value)
         {
@@ -1101,13 +1048,11 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_139_NavigationView_MenuItems(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.MenuItems;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItems;
         }
         private object get_140_NavigationView_IsTitleBarAutoPaddingEnabled(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.IsTitleBarAutoPaddingEnabled;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsTitleBarAutoPaddingEnabled;
         }
         private void set_140_NavigationView_IsTitleBarAutoPaddingEnabled(object instance, object Value)
         {
@@ -1115,8 +1060,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_141_NavigationView_IsPaneVisible(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.IsPaneVisible;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneVisible;
         }
         private void set_141_NavigationView_IsPaneVisible(object instance, object Value)
         {
@@ -1124,8 +1068,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_142_NavigationView_IsPaneOpen(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.IsPaneOpen;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).IsPaneOpen;
         }
         private void set_142_NavigationView_IsPaneOpen(object instance, object Value)
         {
@@ -1133,8 +1076,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_143_NavigationView_HeaderTemplate(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.HeaderTemplate;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).HeaderTemplate;
         }
         private void set_143_NavigationView_HeaderTemplate(object instance, object Value)
         {
@@ -1142,17 +1084,15 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_144_NavigationView_Header(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.Header;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).Header;
         }
         private void set_144_NavigationView_Header(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).Header = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).Header = Value;
         }
         private object get_145_NavigationView_ExpandedModeThresholdWidth(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.ExpandedModeThresholdWidth;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ExpandedModeThresholdWidth;
         }
         private void set_145_NavigationView_ExpandedModeThresholdWidth(object instance, object Value)
         {
@@ -1160,8 +1100,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_146_NavigationView_MenuItemContainerStyle(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.MenuItemContainerStyle;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemContainerStyle;
         }
         private void set_146_NavigationView_MenuItemContainerStyle(object instance, object Value)
         {
@@ -1169,8 +1108,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_147_NavigationView_ContentOverlay(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.ContentOverlay;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ContentOverlay;
         }
         private void set_147_NavigationView_ContentOverlay(object instance, object Value)
         {
@@ -1178,8 +1116,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_148_NavigationView_CompactPaneLength(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.CompactPaneLength;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).CompactPaneLength;
         }
         private void set_148_NavigationView_CompactPaneLength(object instance, object Value)
         {
@@ -1187,8 +1124,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_149_NavigationView_CompactModeThresholdWidth(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.CompactModeThresholdWidth;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).CompactModeThresholdWidth;
         }
         private void set_149_NavigationView_CompactModeThresholdWidth(object instance, object Value)
         {
@@ -1196,8 +1132,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_150_NavigationView_AutoSuggestBox(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.AutoSuggestBox;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).AutoSuggestBox;
         }
         private void set_150_NavigationView_AutoSuggestBox(object instance, object Value)
         {
@@ -1205,8 +1140,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_151_NavigationView_MenuItemContainerStyleSelector(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.MenuItemContainerStyleSelector;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemContainerStyleSelector;
         }
         private void set_151_NavigationView_MenuItemContainerStyleSelector(object instance, object Value)
         {
@@ -1214,8 +1148,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_152_NavigationView_AlwaysShowHeader(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.AlwaysShowHeader;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).AlwaysShowHeader;
         }
         private void set_152_NavigationView_AlwaysShowHeader(object instance, object Value)
         {
@@ -1223,8 +1156,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_153_NavigationView_ShoulderNavigationEnabled(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.ShoulderNavigationEnabled;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).ShoulderNavigationEnabled;
         }
         private void set_153_NavigationView_ShoulderNavigationEnabled(object instance, object Value)
         {
@@ -1232,8 +1164,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_154_NavigationView_SelectionFollowsFocus(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.SelectionFollowsFocus;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SelectionFollowsFocus;
         }
         private void set_154_NavigationView_SelectionFollowsFocus(object instance, object Value)
         {
@@ -1241,8 +1172,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_155_NavigationView_PaneToggleButtonStyle(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.PaneToggleButtonStyle;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneToggleButtonStyle;
         }
         private void set_155_NavigationView_PaneToggleButtonStyle(object instance, object Value)
         {
@@ -1250,8 +1180,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_156_NavigationView_PaneTitle(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.PaneTitle;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneTitle;
         }
         private void set_156_NavigationView_PaneTitle(object instance, object Value)
         {
@@ -1259,8 +1188,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_157_NavigationView_PaneHeader(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.PaneHeader;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneHeader;
         }
         private void set_157_NavigationView_PaneHeader(object instance, object Value)
         {
@@ -1268,8 +1196,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_158_NavigationView_PaneFooter(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.PaneFooter;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneFooter;
         }
         private void set_158_NavigationView_PaneFooter(object instance, object Value)
         {
@@ -1277,8 +1204,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_159_NavigationView_PaneCustomContent(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.PaneCustomContent;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).PaneCustomContent;
         }
         private void set_159_NavigationView_PaneCustomContent(object instance, object Value)
         {
@@ -1286,8 +1212,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_160_NavigationView_OverflowLabelMode(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.OverflowLabelMode;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).OverflowLabelMode;
         }
         private void set_160_NavigationView_OverflowLabelMode(object instance, object Value)
         {
@@ -1295,8 +1220,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_161_NavigationView_OpenPaneLength(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.OpenPaneLength;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).OpenPaneLength;
         }
         private void set_161_NavigationView_OpenPaneLength(object instance, object Value)
         {
@@ -1304,17 +1228,15 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_162_NavigationView_MenuItemsSource(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.MenuItemsSource;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource;
         }
         private void set_162_NavigationView_MenuItemsSource(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemsSource = Value;
         }
         private object get_163_NavigationView_MenuItemTemplateSelector(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.MenuItemTemplateSelector;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemTemplateSelector;
         }
         private void set_163_NavigationView_MenuItemTemplateSelector(object instance, object Value)
         {
@@ -1322,8 +1244,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_164_NavigationView_MenuItemTemplate(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.MenuItemTemplate;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).MenuItemTemplate;
         }
         private void set_164_NavigationView_MenuItemTemplate(object instance, object Value)
         {
@@ -1331,23 +1252,19 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_165_NavigationView_DisplayMode(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.DisplayMode;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).DisplayMode;
         }
         private object get_166_NavigationView_SettingsItem(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.SettingsItem;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).SettingsItem;
         }
         private object get_167_NavigationView_TemplateSettings(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationView)instance;
-            return that.TemplateSettings;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationView)instance).TemplateSettings;
         }
         private object get_168_NavigationViewItem_Icon(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return that.Icon;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).Icon;
         }
         private void set_168_NavigationViewItem_Icon(object instance, object Value)
         {
@@ -1355,8 +1272,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_169_NavigationViewItem_SelectsOnInvoked(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return that.SelectsOnInvoked;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).SelectsOnInvoked;
         }
         private void set_169_NavigationViewItem_SelectsOnInvoked(object instance, object Value)
         {
@@ -1364,8 +1280,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_170_NavigationViewItem_CompactPaneLength(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance;
-            return that.CompactPaneLength;
+            return ((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).CompactPaneLength;
         }
         private object get_171_NavHelper_NavigateTo(object instance)
         {
@@ -1537,8 +1452,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_193_TreeViewNode_IsExpanded(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
-            return that.IsExpanded;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).IsExpanded;
         }
         private void set_193_TreeViewNode_IsExpanded(object instance, object Value)
         {
@@ -1546,8 +1460,7 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_194_TreeViewNode_HasUnrealizedChildren(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
-            return that.HasUnrealizedChildren;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasUnrealizedChildren;
         }
         private void set_194_TreeViewNode_HasUnrealizedChildren(object instance, object Value)
         {
@@ -1555,32 +1468,27 @@ namespace Microsoft.PowerToys.Settings.UI.Microsoft_PowerToys_Settings_UI_XamlTy
         }
         private object get_195_TreeViewNode_Content(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
-            return that.Content;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Content;
         }
         private void set_195_TreeViewNode_Content(object instance, object Value)
         {
-            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Content = (global::System.Object) Value;
+            ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Content = Value;
         }
         private object get_196_TreeViewNode_Children(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
-            return that.Children;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Children;
         }
         private object get_197_TreeViewNode_Depth(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
-            return that.Depth;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Depth;
         }
         private object get_198_TreeViewNode_HasChildren(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
-            return that.HasChildren;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).HasChildren;
         }
         private object get_199_TreeViewNode_Parent(object instance)
         {
-            var that = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance;
-            return that.Parent;
+            return ((global::Microsoft.UI.Xaml.Controls.TreeViewNode)instance).Parent;
         }
     }
 }
